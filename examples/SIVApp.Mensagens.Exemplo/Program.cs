@@ -3,3 +3,4 @@ using SIVApp.Mensagens;
 
 // Monta as caixas de mensagem como o SIVApp: o título da caixa e, ao lado, o texto dela.
 Console.WriteLine($"{MensagemTitulo.Geral_Confirmacao} | {MensagemTitulo.Geral_Atencao} | {MensagemTitulo.Geral_SalvarRegistro}");
+Console.WriteLine($"{MensagemTitulo.Geral_Atencao}: {MensagemAlerta.Geral_CPFInvalido}");

@@ -11,6 +11,7 @@ namespace SIVApp.Mensagens.Tests
     {
         [Theory]
         [InlineData(typeof(MensagemTitulo))]
+        [InlineData(typeof(MensagemAlerta))]
         public void CadaPropriedadeDevolveOTextoDeMesmoNome(Type classe)
         {
             var propriedades = classe.GetProperties(BindingFlags.Public | BindingFlags.Static)
