@@ -12,6 +12,7 @@ namespace SIVApp.Mensagens.Tests
         [Theory]
         [InlineData(typeof(MensagemTitulo))]
         [InlineData(typeof(MensagemAlerta))]
+        [InlineData(typeof(MensagemConfirmacao))]
         public void CadaPropriedadeDevolveOTextoDeMesmoNome(Type classe)
         {
             var propriedades = classe.GetProperties(BindingFlags.Public | BindingFlags.Static)
