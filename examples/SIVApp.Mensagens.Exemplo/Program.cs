@@ -5,3 +5,4 @@ using SIVApp.Mensagens;
 Console.WriteLine($"{MensagemTitulo.Geral_Confirmacao} | {MensagemTitulo.Geral_Atencao} | {MensagemTitulo.Geral_SalvarRegistro}");
 Console.WriteLine($"{MensagemTitulo.Geral_Atencao}: {MensagemAlerta.Geral_CPFInvalido}");
 Console.WriteLine($"{MensagemTitulo.Geral_ExcluirConfirmacao}: {MensagemConfirmacao.Geral_ExclusaoRegistro}");
+Console.WriteLine($"{MensagemTitulo.Geral_FalhaAoSalvar}: {MensagemErro.Geral_FalhaAoSalvar}");

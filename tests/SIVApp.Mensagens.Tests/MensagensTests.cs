@@ -13,6 +13,7 @@ namespace SIVApp.Mensagens.Tests
         [InlineData(typeof(MensagemTitulo))]
         [InlineData(typeof(MensagemAlerta))]
         [InlineData(typeof(MensagemConfirmacao))]
+        [InlineData(typeof(MensagemErro))]
         public void CadaPropriedadeDevolveOTextoDeMesmoNome(Type classe)
         {
             var propriedades = classe.GetProperties(BindingFlags.Public | BindingFlags.Static)
