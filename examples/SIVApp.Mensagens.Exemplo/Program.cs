@@ -6,3 +6,4 @@ Console.WriteLine($"{MensagemTitulo.Geral_Confirmacao} | {MensagemTitulo.Geral_A
 Console.WriteLine($"{MensagemTitulo.Geral_Atencao}: {MensagemAlerta.Geral_CPFInvalido}");
 Console.WriteLine($"{MensagemTitulo.Geral_ExcluirConfirmacao}: {MensagemConfirmacao.Geral_ExclusaoRegistro}");
 Console.WriteLine($"{MensagemTitulo.Geral_FalhaAoSalvar}: {MensagemErro.Geral_FalhaAoSalvar}");
+Console.WriteLine($"{MensagemTitulo.Geral_SalvarRegistro}: {MensagemInformacao.Geral_RegistroSalvoSucesso}");

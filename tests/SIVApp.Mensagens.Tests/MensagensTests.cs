@@ -14,6 +14,7 @@ namespace SIVApp.Mensagens.Tests
         [InlineData(typeof(MensagemAlerta))]
         [InlineData(typeof(MensagemConfirmacao))]
         [InlineData(typeof(MensagemErro))]
+        [InlineData(typeof(MensagemInformacao))]
         public void CadaPropriedadeDevolveOTextoDeMesmoNome(Type classe)
         {
             var propriedades = classe.GetProperties(BindingFlags.Public | BindingFlags.Static)
