@@ -2,7 +2,6 @@ using System;
 using SIVApp.Mensagens;
 
 // Monta as caixas de mensagem como o SIVApp: o título da caixa e, ao lado, o texto dela.
-Console.WriteLine($"{MensagemTitulo.Geral_Confirmacao} | {MensagemTitulo.Geral_Atencao} | {MensagemTitulo.Geral_SalvarRegistro}");
 Console.WriteLine($"{MensagemTitulo.Geral_Atencao}: {MensagemAlerta.Geral_CPFInvalido}");
 Console.WriteLine($"{MensagemTitulo.Geral_ExcluirConfirmacao}: {MensagemConfirmacao.Geral_ExclusaoRegistro}");
 Console.WriteLine($"{MensagemTitulo.Geral_FalhaAoSalvar}: {MensagemErro.Geral_FalhaAoSalvar}");
